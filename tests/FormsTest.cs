@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using MySqlConnector;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -10,7 +12,8 @@ using Xunit;
 namespace dabirkhaneh.Tests
 {
     /// <summary>
-    /// Drives the real forms as a user would; each test closes its windows.
+    /// Drives the real forms as a user would, and adds letters (numbers starting "t-") to the
+    /// database that .ci/run starts; each test closes its windows and removes its letters.
     /// </summary>
     public abstract class FormsTest : IDisposable
     {
@@ -51,10 +54,33 @@ namespace dabirkhaneh.Tests
             return captions;
         }
 
+        /// <summary>
+        /// The letter numbers that the open report window of type T lists, in its order.
+        /// </summary>
+        protected static List<string> Listed<T>() where T : R_Lreceiver1
+        {
+            DataGridView grid = (DataGridView)Open<T>().Controls.Find("dataGridView1", true).Single();
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).Where(n => n.StartsWith("t-")).ToList();
+        }
+
+        protected static void Execute(string sql, params object[] values)
+        {
+            using (MySqlConnection connection = new MySqlConnection(ConfigurationManager.ConnectionStrings["dabirkhaneh"].ConnectionString))
+            using (MySqlCommand command = new MySqlCommand(sql, connection))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters.AddWithValue("@p" + i, values[i]);
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
         public void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Close();
+            Execute("DELETE FROM Lreceiver WHERE number LIKE @p0", "t-%");
+            Execute("DELETE FROM Lsender WHERE number LIKE @p0", "t-%");
         }
     }
 }

@@ -1,0 +1,80 @@
+using System.Linq;
+using Xunit;
+
+namespace dabirkhaneh.Tests
+{
+    public class ReportTests : FormsTest
+    {
+        public ReportTests()
+        {
+            Execute("INSERT INTO Lreceiver (number, date, subject, sender) VALUES (@p0, @p1, @p2, @p3), (@p4, @p5, @p6, @p7), " +
+                "(@p8, @p9, @p10, @p11), (@p12, @p13, @p14, @p15)",
+                "t-1", "1397/07/15", "درخواست بودجه", "وزارت علوم", "t-2", "1397/03/10", "درخواست وام", "شهرداری",
+                "t-3", "1396/12/01", "درخواست بودجه", "وزارت کشور", "t-12", "1397/05/01", "دعوتنامه", "وزارت علوم");
+            Execute("INSERT INTO Lsender (number, date, subject, receiver) VALUES (@p0, @p1, @p2, @p3), (@p4, @p5, @p6, @p7), " +
+                "(@p8, @p9, @p10, @p11)",
+                "t-1", "1397/02/02", "پاسخ درخواست", "وزارت علوم", "t-2", "1397/08/20", "صورتجلسه", "استانداری",
+                "t-12", "1397/01/05", "پاسخ درخواست", "وزارت علوم");
+        }
+
+        [Fact]
+        public void IncomingReportListsTheLettersMatchingDateSubjectAndSender()
+        {
+            R_Lreceiver form = new R_Lreceiver();
+            form.Show();
+            Tick(form, "checkBox1");
+            Fill(form, "txtday", "1");
+            Fill(form, "txtmonth", "1");
+            Fill(form, "txtyear", "97");
+            Fill(form, "txtday1", "31");
+            Fill(form, "txtmonth1", "12");
+            Fill(form, "txtyear1", "97");
+            Tick(form, "checkBox2");
+            Fill(form, "txtsubject", "درخواست");
+            Tick(form, "checkBox3");
+            Fill(form, "txtreceiver", "وزارت");
+            Assert.Empty(Press(form, "button1"));
+            Assert.Equal(new[] { "t-1" }, Listed<R_Lreceiver1>());
+        }
+
+        [Fact]
+        public void OutgoingReportListsTheLettersMatchingReceiverAndNumber()
+        {
+            R_Lsender form = new R_Lsender();
+            form.Show();
+            Tick(form, "checkBox3");
+            Fill(form, "txtreceiver", "علوم");
+            Tick(form, "checkBox4");
+            Fill(form, "txtnumber", "t-1");
+            Assert.Empty(Press(form, "button1"));
+            Assert.Equal(new[] { "t-1" }, Listed<R_Lsender1>());
+        }
+
+        [Fact]
+        public void WithNoCriteriaTheReportListsEveryLetterByDate()
+        {
+            R_Lreceiver form = new R_Lreceiver();
+            form.Show();
+            Press(form, "button1");
+            Assert.Equal(new[] { "t-3", "t-2", "t-12", "t-1" }, Listed<R_Lreceiver1>());
+        }
+
+        [Theory]
+        [InlineData("1", "5", "97", "", "", "", new[] { "t-12", "t-1" })]
+        [InlineData("", "", "", "1", "5", "97", new[] { "t-3", "t-2", "t-12" })]
+        public void EachDateBoundAloneLimitsItsSide(string day, string month, string year, string day1, string month1, string year1, string[] listed)
+        {
+            R_Lreceiver form = new R_Lreceiver();
+            form.Show();
+            Tick(form, "checkBox1");
+            Fill(form, "txtday", day);
+            Fill(form, "txtmonth", month);
+            Fill(form, "txtyear", year);
+            Fill(form, "txtday1", day1);
+            Fill(form, "txtmonth1", month1);
+            Fill(form, "txtyear1", year1);
+            Assert.Empty(Press(form, "button1"));
+            Assert.Equal(listed, Listed<R_Lreceiver1>());
+        }
+    }
+}
