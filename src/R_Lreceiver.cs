@@ -476,9 +476,9 @@ namespace dabirkhaneh
 
             // start date
             int error1 = 0;
-            // With the date box ticked, leaving all three fields empty clears the bound. When
-            // checkBox1 is unchecked, none of these branches runs and Class1.date1 keeps its
-            // previous value.
+            // The bound is cleared first, so an unticked date box, three empty fields or a partly
+            // filled date all mean no start bound; only a valid date sets it.
+            Class1.date1 = "";
             if (checkBox1.Checked && txtday.Text == "" && txtmonth.Text == "" && txtyear.Text == "")
             {
                 Class1.date1 = "";
@@ -554,6 +554,7 @@ namespace dabirkhaneh
             // end date
             int error2 = 0;
             // Same rules as the start date, writing Class1.date2 and error2.
+            Class1.date2 = "";
             if (checkBox1.Checked && txtday1.Text == "" && txtmonth1.Text == "" && txtyear1.Text == "")
             {
                 Class1.date2 = "";

@@ -465,8 +465,9 @@ namespace dabirkhaneh
             // num is the failure flag: 0 means the fields checked so far are valid, and 1 means a
             // message has been shown and later checks are skipped.
             int num = 0;
-            // When the date box is checked and all three start fields are empty, the start bound
-            // is cleared so the report has no lower date limit.
+            // The start bound is cleared first, so it stays empty unless a valid start date is
+            // entered below: an unticked date box or a partly filled date means no lower limit.
+            Class1.date1 = "";
             if (this.checkBox1.Checked && this.txtday.Text == "" && this.txtmonth.Text == "" && this.txtyear.Text == "")
             {
                 Class1.date1 = "";
@@ -580,9 +581,11 @@ namespace dabirkhaneh
                     }
                 }
             }
-            // num is reset so the end-date checks start from a clean state. The return below tests
-            // the value these checks leave.
+            // The start date's result is kept in error1 and num is reset so the end-date checks
+            // start from a clean state. The return below tests both.
+            int error1 = num;
             num = 0;
+            Class1.date2 = "";
             if (this.checkBox1.Checked && this.txtday1.Text == "" && this.txtmonth1.Text == "" && this.txtyear1.Text == "")
             {
                 Class1.date2 = "";
@@ -683,7 +686,7 @@ namespace dabirkhaneh
             }
             // The report is not opened after a failed date check, so Class1 keeps its earlier
             // subject, receiver and number values.
-            if (num != 0)
+            if (num != 0 || error1 != 0)
                 return;
             // An empty string means "no filter". This applies when the box is unchecked or its
             // text is blank, so text left in a disabled box is ignored.

@@ -55,12 +55,16 @@ namespace dabirkhaneh.Tests
         }
 
         /// <summary>
-        /// The letter numbers that the open report window of type T lists, in its order.
+        /// The test letters' numbers that the open report window lists, in its order; the window
+        /// is then closed.
         /// </summary>
-        protected static List<string> Listed<T>() where T : R_Lreceiver1
+        protected static List<string> Listed()
         {
-            DataGridView grid = (DataGridView)Open<T>().Controls.Find("dataGridView1", true).Single();
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).Where(n => n.StartsWith("t-")).ToList();
+            R_Lreceiver1 report = Application.OpenForms.OfType<R_Lreceiver1>().Single();
+            DataGridView grid = (DataGridView)report.Controls.Find("dataGridView1", true).Single();
+            List<string> numbers = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).Where(n => n.StartsWith("t-")).ToList();
+            report.Close();
+            return numbers;
         }
 
         protected static void Execute(string sql, params object[] values)

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace dabirkhaneh.Tests
@@ -34,20 +35,31 @@ namespace dabirkhaneh.Tests
             Tick(form, "checkBox3");
             Fill(form, "txtreceiver", "وزارت");
             Assert.Empty(Press(form, "button1"));
-            Assert.Equal(new[] { "t-1" }, Listed<R_Lreceiver1>());
+            Open<R_Lreceiver1>();
+            Assert.Equal(new[] { "t-1" }, Listed());
         }
 
         [Fact]
-        public void OutgoingReportListsTheLettersMatchingReceiverAndNumber()
+        public void OutgoingReportListsTheLettersMatchingReceiver()
         {
             R_Lsender form = new R_Lsender();
             form.Show();
             Tick(form, "checkBox3");
             Fill(form, "txtreceiver", "علوم");
+            Assert.Empty(Press(form, "button1"));
+            Open<R_Lsender1>();
+            Assert.Equal(new[] { "t-12", "t-1" }, Listed());
+        }
+
+        [Fact]
+        public void TheNumberMustMatchWhole()
+        {
+            R_Lreceiver form = new R_Lreceiver();
+            form.Show();
             Tick(form, "checkBox4");
             Fill(form, "txtnumber", "t-1");
             Assert.Empty(Press(form, "button1"));
-            Assert.Equal(new[] { "t-1" }, Listed<R_Lsender1>());
+            Assert.Equal(new[] { "t-1" }, Listed());
         }
 
         [Fact]
@@ -56,7 +68,7 @@ namespace dabirkhaneh.Tests
             R_Lreceiver form = new R_Lreceiver();
             form.Show();
             Press(form, "button1");
-            Assert.Equal(new[] { "t-3", "t-2", "t-12", "t-1" }, Listed<R_Lreceiver1>());
+            Assert.Equal(new[] { "t-3", "t-2", "t-12", "t-1" }, Listed());
         }
 
         [Theory]
@@ -74,7 +86,49 @@ namespace dabirkhaneh.Tests
             Fill(form, "txtmonth1", month1);
             Fill(form, "txtyear1", year1);
             Assert.Empty(Press(form, "button1"));
-            Assert.Equal(listed, Listed<R_Lreceiver1>());
+            Assert.Equal(listed, Listed());
+        }
+
+        [Theory]
+        [InlineData(false, true, new[] { "t-3", "t-2", "t-12", "t-1" })]
+        [InlineData(true, true, new[] { "t-12", "t-1", "t-2" })]
+        [InlineData(false, false, new[] { "t-3", "t-2", "t-12" })]
+        [InlineData(true, false, new[] { "t-12", "t-1" })]
+        public void AnUntickedOrPartlyFilledDateBoundIsNotKeptFromAnEarlierPress(bool outgoing, bool untick, string[] listed)
+        {
+            Form form = outgoing ? (Form)new R_Lsender() : new R_Lreceiver();
+            form.Show();
+            Tick(form, "checkBox1");
+            Fill(form, "txtday", "1");
+            Fill(form, "txtmonth", "2");
+            Fill(form, "txtyear", "97");
+            Fill(form, "txtday1", "31");
+            Fill(form, "txtmonth1", "6");
+            Fill(form, "txtyear1", "97");
+            Press(form, "button1");
+            Assert.Equal(outgoing ? new[] { "t-1" } : new[] { "t-2", "t-12" }, Listed());
+            if (untick)
+                Tick(form, "checkBox1", false);
+            else
+                Fill(form, "txtmonth", "");
+            Assert.Equal(untick ? 0 : 1, Press(form, "button1").Count);
+            Assert.Equal(listed, Listed());
+        }
+
+        [Theory]
+        [InlineData(false, "40", "1", "خطا در وارد کردن اطلاعات")]
+        [InlineData(true, "40", "1", "خطا در وارد کردن اطلاعات")]
+        [InlineData(true, "1", "x", "اخطار تاریخ")]
+        public void AFailedStartDateShowsItsMessageAndOpensNoReport(bool outgoing, string day, string month, string caption)
+        {
+            Form form = outgoing ? (Form)new R_Lsender() : new R_Lreceiver();
+            form.Show();
+            Tick(form, "checkBox1");
+            Fill(form, "txtday", day);
+            Fill(form, "txtmonth", month);
+            Fill(form, "txtyear", "97");
+            Assert.Equal(new[] { caption }, Press(form, "button1"));
+            Assert.Empty(Application.OpenForms.OfType<R_Lreceiver1>());
         }
     }
 }
