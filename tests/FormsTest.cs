@@ -33,6 +33,17 @@ namespace dabirkhaneh.Tests
         }
 
         /// <summary>
+        /// Ticks the date box and fills day, month and year of the start date, then of the end date.
+        /// </summary>
+        protected static void Dates(Form form, params string[] parts)
+        {
+            Tick(form, "checkBox1");
+            string[] boxes = { "txtday", "txtmonth", "txtyear", "txtday1", "txtmonth1", "txtyear1" };
+            for (int i = 0; i < parts.Length; i++)
+                Fill(form, boxes[i], parts[i]);
+        }
+
+        /// <summary>
         /// Clicks the control; each message box it shows is closed and its caption returned.
         /// </summary>
         protected static List<string> Press(Form form, string control)

@@ -23,13 +23,7 @@ namespace dabirkhaneh.Tests
         {
             R_Lreceiver form = new R_Lreceiver();
             form.Show();
-            Tick(form, "checkBox1");
-            Fill(form, "txtday", "1");
-            Fill(form, "txtmonth", "1");
-            Fill(form, "txtyear", "97");
-            Fill(form, "txtday1", "31");
-            Fill(form, "txtmonth1", "12");
-            Fill(form, "txtyear1", "97");
+            Dates(form, "1", "1", "97", "31", "12", "97");
             Tick(form, "checkBox2");
             Fill(form, "txtsubject", "درخواست");
             Tick(form, "checkBox3");
@@ -78,13 +72,7 @@ namespace dabirkhaneh.Tests
         {
             R_Lreceiver form = new R_Lreceiver();
             form.Show();
-            Tick(form, "checkBox1");
-            Fill(form, "txtday", day);
-            Fill(form, "txtmonth", month);
-            Fill(form, "txtyear", year);
-            Fill(form, "txtday1", day1);
-            Fill(form, "txtmonth1", month1);
-            Fill(form, "txtyear1", year1);
+            Dates(form, day, month, year, day1, month1, year1);
             Assert.Empty(Press(form, "button1"));
             Assert.Equal(listed, Listed());
         }
@@ -98,13 +86,7 @@ namespace dabirkhaneh.Tests
         {
             Form form = outgoing ? (Form)new R_Lsender() : new R_Lreceiver();
             form.Show();
-            Tick(form, "checkBox1");
-            Fill(form, "txtday", "1");
-            Fill(form, "txtmonth", "2");
-            Fill(form, "txtyear", "97");
-            Fill(form, "txtday1", "31");
-            Fill(form, "txtmonth1", "6");
-            Fill(form, "txtyear1", "97");
+            Dates(form, "1", "2", "97", "31", "6", "97");
             Press(form, "button1");
             Assert.Equal(outgoing ? new[] { "t-1" } : new[] { "t-2", "t-12" }, Listed());
             if (untick)
@@ -123,10 +105,7 @@ namespace dabirkhaneh.Tests
         {
             Form form = outgoing ? (Form)new R_Lsender() : new R_Lreceiver();
             form.Show();
-            Tick(form, "checkBox1");
-            Fill(form, "txtday", day);
-            Fill(form, "txtmonth", month);
-            Fill(form, "txtyear", "97");
+            Dates(form, day, month, "97");
             Assert.Equal(new[] { caption }, Press(form, "button1"));
             Assert.Empty(Application.OpenForms.OfType<R_Lreceiver1>());
         }
