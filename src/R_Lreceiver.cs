@@ -476,8 +476,9 @@ namespace dabirkhaneh
 
             // start date
             int error1 = 0;
-            // The bound is cleared first, so an unticked date box, three empty fields or a partly
-            // filled date all mean no start bound; only a valid date sets it.
+            // The bound is cleared first, so an unticked date box or three empty fields mean no
+            // start bound; a partly filled date sets error1 like the other date faults, and only a
+            // valid date sets the bound.
             Class1.date1 = "";
             if (checkBox1.Checked && txtday.Text == "" && txtmonth.Text == "" && txtyear.Text == "")
             {
@@ -486,6 +487,7 @@ namespace dabirkhaneh
             else if (checkBox1.Checked && (txtday.Text == "" || txtmonth.Text == "" || txtyear.Text == ""))
             {
                 MessageBox.Show("لطفاً تاریخ را بطور کامل وارد نمائید و یا اصلاً وارد ننمائید", "اخطار تاریخ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                error1 = 1;
             }
             else if (checkBox1.Checked)
             {
@@ -516,7 +518,7 @@ namespace dabirkhaneh
                     {
                         try
                         {
-                            int.Parse(txtyear.Text);
+                            int.Parse(txtyear.Text, System.Globalization.NumberStyles.None);
                         }
                         catch (FormatException)
                         {
@@ -562,6 +564,7 @@ namespace dabirkhaneh
             else if (checkBox1.Checked && (txtday1.Text == "" || txtmonth1.Text == "" || txtyear1.Text == ""))
             {
                 MessageBox.Show("لطفاً تاریخ را بطور کامل وارد نمائید و یا اصلاً وارد ننمائید", "اخطار تاریخ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                error2 = 1;
             }
             else if (checkBox1.Checked)
             {
@@ -589,7 +592,7 @@ namespace dabirkhaneh
                     {
                         try
                         {
-                            int.Parse(txtyear1.Text);
+                            int.Parse(txtyear1.Text, System.Globalization.NumberStyles.None);
                         }
                         catch (FormatException)
                         {

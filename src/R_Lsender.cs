@@ -466,7 +466,7 @@ namespace dabirkhaneh
             // message has been shown and later checks are skipped.
             int num = 0;
             // The start bound is cleared first, so it stays empty unless a valid start date is
-            // entered below: an unticked date box or a partly filled date means no lower limit.
+            // entered below: an unticked date box or three empty fields mean no lower limit.
             Class1.date1 = "";
             if (this.checkBox1.Checked && this.txtday.Text == "" && this.txtmonth.Text == "" && this.txtyear.Text == "")
             {
@@ -474,10 +474,13 @@ namespace dabirkhaneh
             }
             else
             {
-                // A partly filled date only shows a warning here; it is not treated as a date.
+                // A partly filled date shows a warning and sets num, so no report opens.
                 if (this.checkBox1.Checked && (this.txtday.Text == "" || this.txtmonth.Text == "" || this.txtyear.Text == ""))
+                {
                     MessageBox.Show("لطفاً تاریخ را بطور کامل وارد نمائید و یا اصلاً وارد ننمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
+                    num = 1;
+                }
             }
             if (this.checkBox1.Checked && this.txtday.Text != "" && this.txtmonth.Text != "" && this.txtyear.Text != "")
             {
@@ -524,7 +527,7 @@ namespace dabirkhaneh
                             if (this.txtyear.Text != "")
                             {
                                 num = 0;
-                                int.Parse(this.txtyear.Text);
+                                int.Parse(this.txtyear.Text, System.Globalization.NumberStyles.None);
                             }
                         }
                         catch (FormatException ex)
@@ -593,8 +596,11 @@ namespace dabirkhaneh
             else
             {
                 if (this.checkBox1.Checked && (this.txtday1.Text == "" || this.txtmonth1.Text == "" || this.txtyear1.Text == ""))
+                {
                     MessageBox.Show("لطفاً تاریخ را بطور کامل وارد نمائید و یا اصلاً وارد ننمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
+                    num = 1;
+                }
             }
             // The end date follows the same rules and format as the start date, and the result is
             // stored in date2.
@@ -637,7 +643,7 @@ namespace dabirkhaneh
                             if (this.txtyear1.Text != "")
                             {
                                 num = 0;
-                                int.Parse(this.txtyear1.Text);
+                                int.Parse(this.txtyear1.Text, System.Globalization.NumberStyles.None);
                             }
                         }
                         catch (FormatException ex)

@@ -78,34 +78,33 @@ namespace dabirkhaneh.Tests
         }
 
         [Theory]
-        [InlineData(false, true, new[] { "t-3", "t-2", "t-12", "t-1" })]
-        [InlineData(true, true, new[] { "t-12", "t-1", "t-2" })]
-        [InlineData(false, false, new[] { "t-3", "t-2", "t-12" })]
-        [InlineData(true, false, new[] { "t-12", "t-1" })]
-        public void AnUntickedOrPartlyFilledDateBoundIsNotKeptFromAnEarlierPress(bool outgoing, bool untick, string[] listed)
+        [InlineData(false, new[] { "t-3", "t-2", "t-12", "t-1" })]
+        [InlineData(true, new[] { "t-12", "t-1", "t-2" })]
+        public void AnUntickedDateBoundIsNotKeptFromAnEarlierPress(bool outgoing, string[] listed)
         {
             Form form = outgoing ? (Form)new R_Lsender() : new R_Lreceiver();
             form.Show();
             Dates(form, "1", "2", "97", "31", "6", "97");
             Press(form, "button1");
             Assert.Equal(outgoing ? new[] { "t-1" } : new[] { "t-2", "t-12" }, Listed());
-            if (untick)
-                Tick(form, "checkBox1", false);
-            else
-                Fill(form, "txtmonth", "");
-            Assert.Equal(untick ? 0 : 1, Press(form, "button1").Count);
+            Tick(form, "checkBox1", false);
+            Assert.Empty(Press(form, "button1"));
             Assert.Equal(listed, Listed());
         }
 
         [Theory]
-        [InlineData(false, "40", "1", "خطا در وارد کردن اطلاعات")]
-        [InlineData(true, "40", "1", "خطا در وارد کردن اطلاعات")]
-        [InlineData(true, "1", "x", "اخطار تاریخ")]
-        public void AFailedStartDateShowsItsMessageAndOpensNoReport(bool outgoing, string day, string month, string caption)
+        [InlineData(false, new[] { "40", "1", "97" }, "خطا در وارد کردن اطلاعات")]
+        [InlineData(true, new[] { "40", "1", "97" }, "خطا در وارد کردن اطلاعات")]
+        [InlineData(true, new[] { "1", "x", "97" }, "اخطار تاریخ")]
+        [InlineData(false, new[] { "1", "", "97" }, "اخطار تاریخ")]
+        [InlineData(false, new[] { "", "", "", "1", "", "97" }, "اخطار تاریخ")]
+        [InlineData(true, new[] { "1", "", "97" }, "اخطار تاریخ")]
+        [InlineData(true, new[] { "", "", "", "1", "", "97" }, "اخطار تاریخ")]
+        public void AFailedOrPartlyFilledDateShowsItsMessageAndOpensNoReport(bool outgoing, string[] dates, string caption)
         {
             Form form = outgoing ? (Form)new R_Lsender() : new R_Lreceiver();
             form.Show();
-            Dates(form, day, month, "97");
+            Dates(form, dates);
             Assert.Equal(new[] { caption }, Press(form, "button1"));
             Assert.Empty(Application.OpenForms.OfType<R_Lreceiver1>());
         }
