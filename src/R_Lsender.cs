@@ -1,5 +1,3 @@
-using System.Drawing.Text;
-
 namespace dabirkhaneh
 {
     using System;
@@ -88,35 +86,35 @@ namespace dabirkhaneh
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize) (this.pictureBox2)).BeginInit();
             this.SuspendLayout();            
-            this.panel1.BackgroundImage = (Image)dabirkhaneh.Properties.Resources.bg;
+            this.panel1.BackgroundImage = Properties.Resources.bg;
             this.panel1.BorderStyle = BorderStyle.Fixed3D;
-            this.panel1.Controls.Add((Control)this.label11);
-            this.panel1.Controls.Add((Control)this.txtyear1);
-            this.panel1.Controls.Add((Control)this.label12);
-            this.panel1.Controls.Add((Control)this.label13);
-            this.panel1.Controls.Add((Control)this.txtmonth1);
-            this.panel1.Controls.Add((Control)this.txtday1);
-            this.panel1.Controls.Add((Control)this.label14);
-            this.panel1.Controls.Add((Control)this.button1);
-            this.panel1.Controls.Add((Control)this.txtreceiver);
-            this.panel1.Controls.Add((Control)this.txtsubject);
-            this.panel1.Controls.Add((Control)this.label10);
-            this.panel1.Controls.Add((Control)this.txtyear);
-            this.panel1.Controls.Add((Control)this.label8);
-            this.panel1.Controls.Add((Control)this.label9);
-            this.panel1.Controls.Add((Control)this.txtmonth);
-            this.panel1.Controls.Add((Control)this.txtday);
-            this.panel1.Controls.Add((Control)this.label7);
-            this.panel1.Controls.Add((Control)this.label6);
-            this.panel1.Controls.Add((Control)this.label5);
-            this.panel1.Controls.Add((Control)this.label4);
-            this.panel1.Controls.Add((Control)this.label3);
-            this.panel1.Controls.Add((Control)this.checkBox4);
-            this.panel1.Controls.Add((Control)this.checkBox3);
-            this.panel1.Controls.Add((Control)this.checkBox2);
-            this.panel1.Controls.Add((Control)this.checkBox1);
-            this.panel1.Controls.Add((Control)this.txtnumber);
-            this.panel1.Controls.Add((Control)this.label2);
+            this.panel1.Controls.Add(this.label11);
+            this.panel1.Controls.Add(this.txtyear1);
+            this.panel1.Controls.Add(this.label12);
+            this.panel1.Controls.Add(this.label13);
+            this.panel1.Controls.Add(this.txtmonth1);
+            this.panel1.Controls.Add(this.txtday1);
+            this.panel1.Controls.Add(this.label14);
+            this.panel1.Controls.Add(this.button1);
+            this.panel1.Controls.Add(this.txtreceiver);
+            this.panel1.Controls.Add(this.txtsubject);
+            this.panel1.Controls.Add(this.label10);
+            this.panel1.Controls.Add(this.txtyear);
+            this.panel1.Controls.Add(this.label8);
+            this.panel1.Controls.Add(this.label9);
+            this.panel1.Controls.Add(this.txtmonth);
+            this.panel1.Controls.Add(this.txtday);
+            this.panel1.Controls.Add(this.label7);
+            this.panel1.Controls.Add(this.label6);
+            this.panel1.Controls.Add(this.label5);
+            this.panel1.Controls.Add(this.label4);
+            this.panel1.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.checkBox4);
+            this.panel1.Controls.Add(this.checkBox3);
+            this.panel1.Controls.Add(this.checkBox2);
+            this.panel1.Controls.Add(this.checkBox1);
+            this.panel1.Controls.Add(this.txtnumber);
+            this.panel1.Controls.Add(this.label2);
             this.panel1.Location = new Point(12, 75);
             this.panel1.Name = "panel1";
             
@@ -181,8 +179,8 @@ namespace dabirkhaneh
             this.label14.Size = new Size(49, 13);
             this.label14.TabIndex = 27;
             this.label14.Text = "تا تاریخ :";            
-            this.button1.BackgroundImage = (Image)dabirkhaneh.Properties.Resources.bg;
-            this.button1.Image = (Image)dabirkhaneh.Properties.Resources.bg;
+            this.button1.BackgroundImage = Properties.Resources.bg;
+            this.button1.Image = Properties.Resources.bg;
             this.button1.Location = new Point(4, 230);
             this.button1.Name = "button1";
             this.button1.Size = new Size(75, 23);
@@ -344,7 +342,7 @@ namespace dabirkhaneh
             this.txtnumber.TabIndex = 10;
             this.label2.AutoSize = true;
 
-            this.label2.Image = (Image) dabirkhaneh.Properties.Resources.Main;
+            this.label2.Image = Properties.Resources.Main;
             this.label2.Location = new Point(326, 12);
             this.label2.Name = "label2";
             this.label2.RightToLeft = RightToLeft.Yes;
@@ -354,13 +352,13 @@ namespace dabirkhaneh
             this.label1.AutoSize = true;
 
             this.label1.Font = new Font("Times New Roman", 15.75f, FontStyle.Bold, GraphicsUnit.Point, (byte) 178);
-            this.label1.Image = (Image) dabirkhaneh.Properties.Resources.Main;
+            this.label1.Image = Properties.Resources.Main;
             this.label1.Location = new Point(122, 19);
             this.label1.Name = "label1";
             this.label1.Size = new Size(211, 24);
             this.label1.TabIndex = 1;
             this.label1.Text = "گزارشگیری نامه های صادره";            
-            this.pictureBox2.BackgroundImage = (Image) dabirkhaneh.Properties.Resources.bg;
+            this.pictureBox2.BackgroundImage = Properties.Resources.bg;
             this.pictureBox2.Cursor = Cursors.Hand;
             this.pictureBox2.Image = (Image) componentResourceManager.GetObject("pictureBox2.Image");
             this.pictureBox2.Location = new Point(1, 0);
@@ -372,11 +370,11 @@ namespace dabirkhaneh
             this.pictureBox2.Click += new EventHandler(this.pictureBox2_Click);
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.BackgroundImage = (Image) dabirkhaneh.Properties.Resources.bg;
+            this.BackgroundImage = Properties.Resources.bg;
             this.ClientSize = new Size(462, 346);
-            this.Controls.Add((Control) this.pictureBox2);
-            this.Controls.Add((Control) this.label1);
-            this.Controls.Add((Control) this.panel1);
+            this.Controls.Add(this.pictureBox2);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.panel1);
             this.Icon = (Icon) componentResourceManager.GetObject("$this.Icon");
             this.Name = "R_Lsender";
             this.StartPosition = FormStartPosition.CenterScreen;
@@ -393,7 +391,7 @@ namespace dabirkhaneh
         /// <summary>
         /// Stays null unless components are added, so Dispose checks it before use.
         /// </summary>
-        private IContainer components = (IContainer) null;
+        private IContainer components = null;
 
         public R_Lsender()
         {
