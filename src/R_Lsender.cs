@@ -460,9 +460,9 @@ namespace dabirkhaneh
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // num is the failure flag: 0 means the fields checked so far are valid, and 1 means a
+            // error is the failure flag: 0 means the fields checked so far are valid, and 1 means a
             // message has been shown and later checks are skipped.
-            int num = 0;
+            int error = 0;
             // The start bound is cleared first, so it stays empty unless a valid start date is
             // entered below: an unticked date box or three empty fields mean no lower limit.
             Class1.date1 = "";
@@ -472,12 +472,12 @@ namespace dabirkhaneh
             }
             else
             {
-                // A partly filled date shows a warning and sets num, so no report opens.
+                // A partly filled date shows a warning and sets error, so no report opens.
                 if (this.checkBox1.Checked && (this.txtday.Text == "" || this.txtmonth.Text == "" || this.txtyear.Text == ""))
                 {
                     MessageBox.Show("لطفاً تاریخ را بطور کامل وارد نمائید و یا اصلاً وارد ننمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
-                    num = 1;
+                    error = 1;
                 }
             }
             if (this.checkBox1.Checked && this.txtday.Text != "" && this.txtmonth.Text != "" && this.txtyear.Text != "")
@@ -486,7 +486,7 @@ namespace dabirkhaneh
                 {
                     if (this.txtday.Text != "")
                     {
-                        num = 0;
+                        error = 0;
                         // The parsed value is thrown away. This call only tests that the text is
                         // numeric; the value is parsed again below for the range checks. MaxLength
                         // 2 keeps the input within int range, but a sign such as "-1" still parses
@@ -496,96 +496,96 @@ namespace dabirkhaneh
                 }
                 catch (FormatException ex)
                 {
-                    num = 1;
+                    error = 1;
                     MessageBox.Show("لطفاً روز را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                 }
                 // Each field is checked only if the previous one parsed, so the user sees one date
                 // message at a time.
-                if (num == 0)
+                if (error == 0)
                 {
                     try
                     {
                         if (this.txtmonth.Text != "")
                         {
-                            num = 0;
+                            error = 0;
                             int.Parse(this.txtmonth.Text);
                         }
                     }
                     catch (FormatException ex)
                     {
-                        num = 1;
+                        error = 1;
                         MessageBox.Show("لطفاً ماه را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                             MessageBoxIcon.Hand);
                     }
-                    if (num == 0)
+                    if (error == 0)
                     {
                         try
                         {
                             if (this.txtyear.Text != "")
                             {
-                                num = 0;
+                                error = 0;
                                 int.Parse(this.txtyear.Text, System.Globalization.NumberStyles.None);
                             }
                         }
                         catch (FormatException ex)
                         {
-                            num = 1;
+                            error = 1;
                             MessageBox.Show("لطفاً سال را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                                 MessageBoxIcon.Hand);
                         }
                         // Day is only checked against 1–31, whatever the month. The int.Parse
-                        // calls run before the num test, but they only reach here after the day
+                        // calls run before the error test, but they only reach here after the day
                         // and month have already parsed.
-                        if ((int.Parse(this.txtday.Text) < 1 || int.Parse(this.txtday.Text) > 31) && num == 0)
+                        if ((int.Parse(this.txtday.Text) < 1 || int.Parse(this.txtday.Text) > 31) && error == 0)
                         {
                             MessageBox.Show("عدد روز باید بین 1 تا 31 باشد", "خطا در وارد کردن اطلاعات", MessageBoxButtons.OK,
                                 MessageBoxIcon.Hand);
-                            num = 1;
+                            error = 1;
                         }
-                        if ((int.Parse(this.txtmonth.Text) < 1 || int.Parse(this.txtmonth.Text) > 12) && num == 0)
+                        if ((int.Parse(this.txtmonth.Text) < 1 || int.Parse(this.txtmonth.Text) > 12) && error == 0)
                         {
                             MessageBox.Show("عدد ماه باید بین 1 تا 12 باشد", "خطا در وارد کردن اطلاعات", MessageBoxButtons.OK,
                                 MessageBoxIcon.Hand);
-                            num = 1;
+                            error = 1;
                         }
                         if ((int.Parse(this.txtday.Text) > 0 || int.Parse(this.txtday.Text) < 31 ||
-                            int.Parse(this.txtmonth.Text) > 0 || int.Parse(this.txtmonth.Text) < 12) && num == 0)
+                            int.Parse(this.txtmonth.Text) > 0 || int.Parse(this.txtmonth.Text) < 12) && error == 0)
                         {
-                            string str1;
+                            string year;
                             // A single digit is padded so every part is two characters wide,
                             // giving a fixed "13yy/mm/dd" shape.
                             if (this.txtyear.Text.Length == 1)
-                                str1 = "0" + this.txtyear.Text;
+                                year = "0" + this.txtyear.Text;
                             else
-                                str1 = this.txtyear.Text;
-                            string str2;
+                                year = this.txtyear.Text;
+                            string month;
                             if (this.txtmonth.Text.Length == 1)
-                                str2 = "0" + this.txtmonth.Text;
+                                month = "0" + this.txtmonth.Text;
                             else
-                                str2 = this.txtmonth.Text;
-                            string str3;
+                                month = this.txtmonth.Text;
+                            string day;
                             if (this.txtday.Text.Length == 1)
-                                str3 = "0" + this.txtday.Text;
+                                day = "0" + this.txtday.Text;
                             else
-                                str3 = this.txtday.Text;
-                            if (str1 != "")
+                                day = this.txtday.Text;
+                            if (year != "")
                             {
                                 // Builds the start date as "13" followed by a two-digit year, then
                                 // month and day, each zero-padded to two digits. For example, year
                                 // "95", month "7" and day "3" give "1395/07/03", and year "2"
                                 // gives "1302/...". The "13" label next to the year box shows this
                                 // prefix to the user.
-                                Class1.date1 = "13" + str1 + "/" + str2 + "/" + str3;
+                                Class1.date1 = "13" + year + "/" + month + "/" + day;
                             }
                         }
                     }
                 }
             }
-            // The start date's result is kept in error1 and num is reset so the end-date checks
+            // The start date's result is kept in error1 and error is reset so the end-date checks
             // start from a clean state. The return below tests both.
-            int error1 = num;
-            num = 0;
+            int error1 = error;
+            error = 0;
             Class1.date2 = "";
             if (this.checkBox1.Checked && this.txtday1.Text == "" && this.txtmonth1.Text == "" && this.txtyear1.Text == "")
             {
@@ -597,7 +597,7 @@ namespace dabirkhaneh
                 {
                     MessageBox.Show("لطفاً تاریخ را بطور کامل وارد نمائید و یا اصلاً وارد ننمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
-                    num = 1;
+                    error = 1;
                 }
             }
             // The end date follows the same rules and format as the start date, and the result is
@@ -608,81 +608,81 @@ namespace dabirkhaneh
                 {
                     if (this.txtday1.Text != "")
                     {
-                        num = 0;
+                        error = 0;
                         int.Parse(this.txtday1.Text);
                     }
                 }
                 catch (FormatException ex)
                 {
-                    num = 1;
+                    error = 1;
                     MessageBox.Show("لطفاً روز را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
                 }
-                if (num == 0)
+                if (error == 0)
                 {
                     try
                     {
                         if (this.txtmonth1.Text != "")
                         {
-                            num = 0;
+                            error = 0;
                             int.Parse(this.txtmonth1.Text);
                         }
                     }
                     catch (FormatException ex)
                     {
-                        num = 1;
+                        error = 1;
                         MessageBox.Show("لطفاً ماه را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                             MessageBoxIcon.Hand);
                     }
-                    if (num == 0)
+                    if (error == 0)
                     {
                         try
                         {
                             if (this.txtyear1.Text != "")
                             {
-                                num = 0;
+                                error = 0;
                                 int.Parse(this.txtyear1.Text, System.Globalization.NumberStyles.None);
                             }
                         }
                         catch (FormatException ex)
                         {
-                            num = 1;
+                            error = 1;
                             MessageBox.Show("لطفاً سال را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
                                 MessageBoxIcon.Hand);
                         }
-                        if ((int.Parse(this.txtday1.Text) < 1 || int.Parse(this.txtday1.Text) > 31) && num == 0)
+                        if ((int.Parse(this.txtday1.Text) < 1 || int.Parse(this.txtday1.Text) > 31) && error == 0)
                         {
                             MessageBox.Show("عدد روز باید بین 1 تا 31 باشد", "خطا در وارد کردن اطلاعات", MessageBoxButtons.OK,
                                 MessageBoxIcon.Hand);
-                            num = 1;
+                            error = 1;
                         }
-                        if ((int.Parse(this.txtmonth1.Text) < 1 || int.Parse(this.txtmonth1.Text) > 12) && num == 0)
+                        if ((int.Parse(this.txtmonth1.Text) < 1 || int.Parse(this.txtmonth1.Text) > 12) && error == 0)
                         {
                             MessageBox.Show("عدد ماه باید بین 1 تا 12 باشد", "خطا در وارد کردن اطلاعات", MessageBoxButtons.OK,
                                 MessageBoxIcon.Hand);
-                            num = 1;
+                            error = 1;
                         }
                         if ((int.Parse(this.txtday1.Text) > 0 || int.Parse(this.txtday1.Text) < 31 ||
-                            int.Parse(this.txtmonth1.Text) > 0 || int.Parse(this.txtmonth1.Text) < 12) && num == 0)
+                            int.Parse(this.txtmonth1.Text) > 0 || int.Parse(this.txtmonth1.Text) < 12) && error == 0)
                         {
-                            string str1;
+                            string year;
                             if (this.txtyear1.Text.Length == 1)
-                                str1 = "0" + this.txtyear1.Text;
+                                year = "0" + this.txtyear1.Text;
                             else
-                                str1 = this.txtyear1.Text;
-                            string str2;
+                                year = this.txtyear1.Text;
+                            string month;
                             if (this.txtmonth1.Text.Length == 1)
-                                str2 = "0" + this.txtmonth1.Text;
+                                month = "0" + this.txtmonth1.Text;
                             else
-                                str2 = this.txtmonth1.Text;
-                            string str3;
+                                month = this.txtmonth1.Text;
+                            string day;
                             if (this.txtday1.Text.Length == 1)
-                                str3 = "0" + this.txtday1.Text;
+                                day = "0" + this.txtday1.Text;
                             else
-                                str3 = this.txtday1.Text;
-                            if (str1 != "")
+                                day = this.txtday1.Text;
+                            if (year != "")
                             {
-                                Class1.date2 = "13" + str1 + "/" + str2 + "/" + str3;
+                                Class1.date2 = "13" + year + "/" + month + "/" + day;
                             }
                         }
                     }
@@ -690,7 +690,7 @@ namespace dabirkhaneh
             }
             // The report is not opened after a failed date check, so Class1 keeps its earlier
             // subject, receiver and number values.
-            if (num != 0 || error1 != 0)
+            if (error != 0 || error1 != 0)
                 return;
             // An empty string means "no filter". This applies when the box is unchecked or its
             // text is blank, so text left in a disabled box is ignored.
