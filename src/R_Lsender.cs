@@ -494,7 +494,7 @@ namespace dabirkhaneh
                         int.Parse(this.txtday.Text);
                     }
                 }
-                catch (FormatException ex)
+                catch (FormatException)
                 {
                     error = 1;
                     MessageBox.Show("لطفاً روز را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
@@ -512,7 +512,7 @@ namespace dabirkhaneh
                             int.Parse(this.txtmonth.Text);
                         }
                     }
-                    catch (FormatException ex)
+                    catch (FormatException)
                     {
                         error = 1;
                         MessageBox.Show("لطفاً ماه را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
@@ -528,7 +528,7 @@ namespace dabirkhaneh
                                 int.Parse(this.txtyear.Text, System.Globalization.NumberStyles.None);
                             }
                         }
-                        catch (FormatException ex)
+                        catch (FormatException)
                         {
                             error = 1;
                             MessageBox.Show("لطفاً سال را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
@@ -612,7 +612,7 @@ namespace dabirkhaneh
                         int.Parse(this.txtday1.Text);
                     }
                 }
-                catch (FormatException ex)
+                catch (FormatException)
                 {
                     error = 1;
                     MessageBox.Show("لطفاً روز را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
@@ -628,7 +628,7 @@ namespace dabirkhaneh
                             int.Parse(this.txtmonth1.Text);
                         }
                     }
-                    catch (FormatException ex)
+                    catch (FormatException)
                     {
                         error = 1;
                         MessageBox.Show("لطفاً ماه را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
@@ -644,7 +644,7 @@ namespace dabirkhaneh
                                 int.Parse(this.txtyear1.Text, System.Globalization.NumberStyles.None);
                             }
                         }
-                        catch (FormatException ex)
+                        catch (FormatException)
                         {
                             error = 1;
                             MessageBox.Show("لطفاً سال را بصورت عددی وارد نمائید", "اخطار تاریخ", MessageBoxButtons.OK,
