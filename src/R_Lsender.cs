@@ -709,15 +709,15 @@ namespace dabirkhaneh
             // The filters reach the report window only through the Class1 fields set above;
             // nothing is passed to the constructor. It opens without blocking, so this form stays
             // usable.
-            R_Lsender1 rLsender1 = new R_Lsender1();
-            rLsender1.Show();
+            R_Lsender1 report = new R_Lsender1();
+            report.Show();
         }
 
         private void pictureBox2_Click(object sender, EventArgs e)
         {
             // Opens a new main page before closing this form.
-            mainpage mainpage = new mainpage();
-            mainpage.Show();
+            mainpage page = new mainpage();
+            page.Show();
             this.Close();
         }
 
